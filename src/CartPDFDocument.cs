@@ -1,17 +1,26 @@
 using System.Collections.Generic;
 using System.Linq;
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Shapes.Charts;
-using MigraDoc.DocumentObjectModel.Shapes;
-using MigraDoc.DocumentObjectModel.Tables;
-using MigraDoc.DocumentObjectModel.Fields;
-using MigraDoc.Rendering;
-using PdfSharp.Fonts;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Shapes.Charts;
+using MigraDocCore.DocumentObjectModel.Shapes;
+using MigraDocCore.DocumentObjectModel.Tables;
+using MigraDocCore.DocumentObjectModel.Fields;
+using MigraDocCore.DocumentObjectModel.MigraDoc.DocumentObjectModel.Shapes;
+using MigraDocCore.Rendering;
+using PdfSharpCore.Fonts;
+using PdfSharpCore.Utils;
+using SixLabors.ImageSharp.PixelFormats;
 
 namespace Gocartlogger
 {
     class CartPDFDocument
     {
+        // MigraDocCore loads images through this; it is set once for every caller of CreateDocument.
+        static CartPDFDocument()
+        {
+            ImageSource.ImageSourceImpl = new ImageSharpImageSource<Rgba32>();
+        }
+
         /// <summary>
         /// Builds the report top to bottom in this order: title with times and logo, opening
         /// checklist, responsible swaps, licensed drivers, one-time drivers, closing checklist. The
@@ -162,7 +171,7 @@ namespace Gocartlogger
             // or a dash.
             document.LastSection.AddParagraph("Rapport for " + cartPDFHeader.startTime.ToString("dd/MM-yyyy"), style: "Heading1");
 
-            MigraDoc.DocumentObjectModel.Tables.Table table = new MigraDoc.DocumentObjectModel.Tables.Table();
+            MigraDocCore.DocumentObjectModel.Tables.Table table = new MigraDocCore.DocumentObjectModel.Tables.Table();
             table.Borders.Width = 0;
             // Two 10 cm columns make 20 cm, slightly wider than the usable width of a portrait A4
             // page with 20 pt margins (about 19.6 cm). Narrow the columns if the logo column must
@@ -180,7 +189,7 @@ namespace Gocartlogger
             // The image is given as a relative file name, so it is found relative to the process,
             // not to the document. The file must be present when the PDF is rendered, not only
             // when this line runs.
-            var img = row.Cells[1].AddImage("logo.png");
+            var img = row.Cells[1].AddImage(ImageSource.FromFile("logo.png"));
             // Only the width is set, so the logo keeps its aspect ratio and its height follows
             // from the image file.
             img.Width = "8cm";
@@ -236,7 +245,7 @@ namespace Gocartlogger
             // The empty paragraph adds a blank line between the heading and the table.
             document.LastSection.AddParagraph();
 
-            MigraDoc.DocumentObjectModel.Tables.Table table = new MigraDoc.DocumentObjectModel.Tables.Table();
+            MigraDocCore.DocumentObjectModel.Tables.Table table = new MigraDocCore.DocumentObjectModel.Tables.Table();
             table.Borders.Width = 0.75;
 
             Column column = table.AddColumn(Unit.FromCentimeter(0.5));
@@ -293,7 +302,7 @@ namespace Gocartlogger
         {
             document.LastSection.AddParagraph();
 
-            MigraDoc.DocumentObjectModel.Tables.Table table = new MigraDoc.DocumentObjectModel.Tables.Table();
+            MigraDocCore.DocumentObjectModel.Tables.Table table = new MigraDocCore.DocumentObjectModel.Tables.Table();
             table.Borders.Width = 0.75;
 
             Column column = table.AddColumn(Unit.FromCentimeter(0.5));
@@ -375,7 +384,7 @@ namespace Gocartlogger
         {
             document.LastSection.AddParagraph();
 
-            MigraDoc.DocumentObjectModel.Tables.Table table = new MigraDoc.DocumentObjectModel.Tables.Table();
+            MigraDocCore.DocumentObjectModel.Tables.Table table = new MigraDocCore.DocumentObjectModel.Tables.Table();
             table.Borders.Width = 0.75;
 
             table.Format.Font.Size = 8;
@@ -447,7 +456,7 @@ namespace Gocartlogger
         {
             document.LastSection.AddParagraph();
 
-            MigraDoc.DocumentObjectModel.Tables.Table table = new MigraDoc.DocumentObjectModel.Tables.Table();
+            MigraDocCore.DocumentObjectModel.Tables.Table table = new MigraDocCore.DocumentObjectModel.Tables.Table();
             table.Borders.Width = 0.75;
 
             Column column = table.AddColumn(Unit.FromCentimeter(1));

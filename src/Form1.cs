@@ -9,8 +9,8 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using MigraDoc.DocumentObjectModel.IO;
-using MigraDoc.Rendering;
+using MigraDocCore.DocumentObjectModel.IO;
+using MigraDocCore.Rendering;
 
 namespace Gocartlogger
 {
@@ -153,7 +153,7 @@ namespace Gocartlogger
         {
             return NetworkInterface.GetAllNetworkInterfaces()
                 .Select(nic => nic.GetPhysicalAddress().ToString())
-                .FirstOrDefault();
+                .FirstOrDefault(address => address != "");
         }
 
         private void InputSerial(string filename)
@@ -510,7 +510,7 @@ namespace Gocartlogger
 
         private void CreateDailyPDF()
         {
-            MigraDoc.DocumentObjectModel.Document document = CartPDFDocument.CreateDocument(cartPDFHeader, oneTimeUsersLog, registeredUsersLog, this.preChecklist, postChecklist);
+            MigraDocCore.DocumentObjectModel.Document document = CartPDFDocument.CreateDocument(cartPDFHeader, oneTimeUsersLog, registeredUsersLog, this.preChecklist, postChecklist);
             DdlWriter.WriteToFile(document, "MigraDoc.mdddl");
             PdfDocumentRenderer renderer = new PdfDocumentRenderer(true) { Document = document };
             renderer.RenderDocument();
