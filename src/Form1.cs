@@ -208,8 +208,10 @@ namespace Gocartlogger
 
         private void btnEditUser_Click(object sender, EventArgs e)
         {
+            User user = getSelectedUser();
+            if (user == null) return;
             newUserForm = new FormNewUser();
-            newUserForm.StartEditUser(getSelectedUser());
+            newUserForm.StartEditUser(user);
             if (newUserForm.ShowDialog(this) == DialogResult.OK)
             {
                 newUserForm.Close();
@@ -322,6 +324,7 @@ namespace Gocartlogger
         {
             attendanceForm = new logAttendance();
             User user = getSelectedUser();
+            if (user == null) return;
             attendanceForm.populate(user);
             attendanceForm.setForExistingUser();
             DialogResult result = attendanceForm.ShowDialog(this);

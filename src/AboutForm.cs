@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace Gocartlogger
+{
+    public partial class AboutForm : Form
+    {
+        public AboutForm()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace Gocartlogger
+{
+    public partial class PostCheckList : Form
+    {
+        public PostCheckList()
+        {
+            InitializeComponent();
+        }
+    }
+}
