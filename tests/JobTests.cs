@@ -204,7 +204,7 @@ namespace Gocartlogger.Tests
                 Find<CheckedListBox>(dialog, "checkedListBoxPost").SetItemChecked(10, true);
                 Find<TextBox>(dialog, "txtComment").Text = "Alt låst";
                 Ok(dialog);
-            }, Ok, Precheck("Ny Person"));
+            }, dialog => Click(dialog, "btnNewDay"), Precheck("Ny Person"));
 
             Click("btnQuitTraining");
 
@@ -223,13 +223,16 @@ namespace Gocartlogger.Tests
             Assert.Equal(new[] { "PostCheckList", "TerminationForm", "preChecklist" }, seen.Skip(seen.Count - 3));
             Assert.Equal("Ny Person", Find<Label>("lblResponsibleValue").Text);
             Assert.True(form.Visible);
+            Answer(Ok);
+            Click("btnLogin");
+            Assert.Equal("1", Counter);
         }
 
         [Fact]
         public void J11_AbortAfterClosingTheDayEndsTheProgram()
         {
             Start();
-            Answer(Ok, dialog => dialog.DialogResult = DialogResult.Abort);
+            Answer(Ok, dialog => Click(dialog, "btnExit"));
 
             Click("btnQuitTraining");
 
