@@ -11,8 +11,9 @@ namespace Gocartlogger
         [STAThread]
         static void Main()
         {
+            // Compatible (GDI+) text rendering stays on: under Mono the other renderer leaves the
+            // bordered AutoSize labels, such as the counter, blank.
             Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new Form1());
         }
     }
