@@ -9,6 +9,7 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Serialization;
+using Microsoft.VisualBasic.FileIO;
 using MigraDocCore.DocumentObjectModel.IO;
 using MigraDocCore.Rendering;
 
@@ -67,7 +68,7 @@ namespace Gocartlogger
                 writer.WriteLine("Navn,Etternavn,Fødselsdato,Fører Lisens,Ledsager lisens,Vogn lisens,Klasse,Startnummer,Klubb");
                 foreach (User user in userList)
                 {
-                    writer.WriteLine(user.Name + "," + user.Surname + "," + user.BirthDate + "," + user.DriverLicence + "," + user.TrainerLicence + "," + user.WagonLicence + "," + user.Class + "," + user.StartNumber + "," + user.Club);
+                    writer.WriteLine(string.Join(",", new[] { user.Name, user.Surname, user.BirthDate, user.DriverLicence, user.TrainerLicence, user.WagonLicence, user.Class, user.StartNumber, user.Club }.Select(field => field.Contains(",") || field.Contains("\"") ? "\"" + field.Replace("\"", "\"\"") + "\"" : field)));
                 }
                 writer.Close();
             }
@@ -98,7 +99,7 @@ namespace Gocartlogger
         private User ImportUser(string line)
         {
             User user = new User();
-            string[] fields = line.Split(',');
+            string[] fields = new TextFieldParser(new StringReader(line)) { Delimiters = new[] { "," }, HasFieldsEnclosedInQuotes = true, TrimWhiteSpace = false }.ReadFields();
             user.Name = fields[0];
             user.Surname = fields[1];
             user.BirthDate = fields[2];
