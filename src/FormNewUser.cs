@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace Gocartlogger
@@ -17,10 +16,6 @@ namespace Gocartlogger
         public void StartNewUser()
         {
             editing = false;
-            foreach (TextBox textBox in Controls.OfType<TextBox>())
-            {
-                textBox.Text = "";
-            }
         }
 
         public void StartEditUser(Form1.User user)
