@@ -369,8 +369,7 @@ namespace Gocartlogger
             {
                 registeredUsersLog.Add(new UserLogEntry(u));
             }
-            string logLine = "";
-            logLine += DateTime.Now.ToString();
+            string logLine = DateTime.Now.ToString();
             logLine = logLine + " Navn:" + u.Name + " " + u.Surname + " FD:" + u.BirthDate + " ";
             if (oneTimeLicence)
             {
@@ -435,12 +434,11 @@ namespace Gocartlogger
                 postChecklist.time = DateTime.Now;
                 postChecklist.responsible = postChecklistForm.txtResponsible.Text;
                 postChecklist.comment = postChecklistForm.txtComment.Text;
-                string text;
                 for (int index = 0; index < postChecklistForm.checkedListBoxPost.Items.Count; index++)
                 {
                     postChecklist.chores.Add(new Chore(postChecklistForm.checkedListBoxPost.GetItemChecked(index), postChecklistForm.checkedListBoxPost.Items[index].ToString()));
                 }
-                text = DateTime.Now.ToString() + "  Ansvarlig for stenging:" + postChecklistForm.txtResponsible.Text + Environment.NewLine;
+                string text = DateTime.Now.ToString() + "  Ansvarlig for stenging:" + postChecklistForm.txtResponsible.Text + Environment.NewLine;
                 for (int index = 0; index < postChecklistForm.checkedListBoxPost.Items.Count; index++)
                 {
                     if (postChecklistForm.checkedListBoxPost.GetItemChecked(index))
@@ -481,7 +479,7 @@ namespace Gocartlogger
             {
                 terminationForm.Close();
                 StartNewDay();
-                base.Show();
+                Show();
                 return;
             }
             if (result == DialogResult.Abort)
@@ -584,10 +582,10 @@ namespace Gocartlogger
 
         public class Chore
         {
-            public Chore(bool done1, string taskname1)
+            public Chore(bool done, string taskname)
             {
-                done = done1;
-                taskname = taskname1;
+                this.done = done;
+                this.taskname = taskname;
             }
 
             public bool done { get; set; }
@@ -596,10 +594,10 @@ namespace Gocartlogger
 
         public class ResponsibleSwap
         {
-            public ResponsibleSwap(DateTime time1, string responsible1)
+            public ResponsibleSwap(DateTime time, string responsible)
             {
-                time = time1;
-                responsible = responsible1;
+                this.time = time;
+                this.responsible = responsible;
             }
 
             public DateTime time { get; set; }
