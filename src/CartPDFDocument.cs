@@ -171,7 +171,7 @@ namespace Gocartlogger
             // or a dash.
             document.LastSection.AddParagraph("Rapport for " + cartPDFHeader.startTime.ToString("dd/MM-yyyy"), style: "Heading1");
 
-            MigraDocCore.DocumentObjectModel.Tables.Table table = new MigraDocCore.DocumentObjectModel.Tables.Table();
+            Table table = new Table();
             table.Borders.Width = 0;
             // Two 10 cm columns make 20 cm, slightly wider than the usable width of a portrait A4
             // page with 20 pt margins (about 19.6 cm). Narrow the columns if the logo column must
@@ -245,7 +245,7 @@ namespace Gocartlogger
             // The empty paragraph adds a blank line between the heading and the table.
             document.LastSection.AddParagraph();
 
-            MigraDocCore.DocumentObjectModel.Tables.Table table = new MigraDocCore.DocumentObjectModel.Tables.Table();
+            Table table = new Table();
             table.Borders.Width = 0.75;
 
             Column column = table.AddColumn(Unit.FromCentimeter(0.5));
@@ -260,8 +260,6 @@ namespace Gocartlogger
 
             // Row 0 is the shaded title row and row 1 is the comment. Chore rows start at index 2.
             var row = table.AddRow();
-            row.Shading.Color = Colors.PaleGoldenrod;
-            
             row.Shading.Color = Colors.PaleGoldenrod;
             
             row.Cells[0].AddParagraph("Sjekkliste for åpning tatt av "+preChecklist.responsible +" "+ preChecklist.time.ToString("HH:mm"));
@@ -302,7 +300,7 @@ namespace Gocartlogger
         {
             document.LastSection.AddParagraph();
 
-            MigraDocCore.DocumentObjectModel.Tables.Table table = new MigraDocCore.DocumentObjectModel.Tables.Table();
+            Table table = new Table();
             table.Borders.Width = 0.75;
 
             Column column = table.AddColumn(Unit.FromCentimeter(0.5));
@@ -384,7 +382,7 @@ namespace Gocartlogger
         {
             document.LastSection.AddParagraph();
 
-            MigraDocCore.DocumentObjectModel.Tables.Table table = new MigraDocCore.DocumentObjectModel.Tables.Table();
+            Table table = new Table();
             table.Borders.Width = 0.75;
 
             table.Format.Font.Size = 8;
@@ -456,7 +454,7 @@ namespace Gocartlogger
         {
             document.LastSection.AddParagraph();
 
-            MigraDocCore.DocumentObjectModel.Tables.Table table = new MigraDocCore.DocumentObjectModel.Tables.Table();
+            Table table = new Table();
             table.Borders.Width = 0.75;
 
             Column column = table.AddColumn(Unit.FromCentimeter(1));
