@@ -13,7 +13,7 @@ namespace Gocartlogger.Tests
         private const string Header = "Navn,Etternavn,Fødselsdato,Fører Lisens,Ledsager lisens,Vogn lisens,Klasse,Startnummer,Klubb";
 
         [Fact]
-        public void J1_UnlicensedStartAsksForSerialTwiceThenRunsWithUserListDisabled()
+        public void UnlicensedStartAsksForSerialTwiceThenRunsWithUserListDisabled()
         {
             Start();
 
@@ -24,7 +24,7 @@ namespace Gocartlogger.Tests
         }
 
         [Fact]
-        public void J2_OpeningChecklistGoesToDailyLogQuickLogAndLabel()
+        public void OpeningChecklistGoesToDailyLogQuickLogAndLabel()
         {
             Start();
 
@@ -36,7 +36,7 @@ namespace Gocartlogger.Tests
         }
 
         [Fact]
-        public void J3_NewUsersAreSavedSortedBySurnameAndTheNewOneSelected()
+        public void NewUsersAreSavedSortedBySurnameAndTheNewOneSelected()
         {
             Start();
             CreateUser("Ola", "Nordmann");
@@ -48,7 +48,7 @@ namespace Gocartlogger.Tests
         }
 
         [Fact]
-        public void J4_EditAndDeleteRewriteUsersCsv()
+        public void EditAndDeleteRewriteUsersCsv()
         {
             Start();
             CreateUser("Ola", "Nordmann");
@@ -69,7 +69,7 @@ namespace Gocartlogger.Tests
         }
 
         [Fact]
-        public void J4_J7_WithNoUserSelectedEditAndLoginSayVelgBrukerAndNothingMore()
+        public void WithNoUserSelectedEditAndLoginSayVelgBrukerAndNothingMore()
         {
             Start();
             seen.Clear();
@@ -83,7 +83,7 @@ namespace Gocartlogger.Tests
         }
 
         [Fact]
-        public void J5_UsersAreReadBackAtTheNextStartInTheSameOrderAndFields()
+        public void UsersAreReadBackAtTheNextStartInTheSameOrderAndFields()
         {
             Start();
             CreateUser("Ola", "Nordmann");
@@ -97,7 +97,7 @@ namespace Gocartlogger.Tests
         }
 
         [Fact]
-        public void J6_SearchNarrowsTheListAndXShowsAllAgain()
+        public void SearchNarrowsTheListAndXShowsAllAgain()
         {
             Start();
             CreateUser("Ola", "Nordmann");
@@ -111,7 +111,7 @@ namespace Gocartlogger.Tests
         }
 
         [Fact]
-        public void J7_RegisteredDriverIsShownReadOnlyLoggedAndCounted()
+        public void RegisteredDriverIsShownReadOnlyLoggedAndCounted()
         {
             Start();
             CreateUser("Ola", "Nordmann");
@@ -132,7 +132,7 @@ namespace Gocartlogger.Tests
         }
 
         [Fact]
-        public void J8_OneTimeDriverIsLoggedWithTheOneTimeWording()
+        public void OneTimeDriverIsLoggedWithTheOneTimeWording()
         {
             Start();
             Answer(dialog =>
@@ -149,7 +149,7 @@ namespace Gocartlogger.Tests
         }
 
         [Fact]
-        public void J9_SwapOfResponsibleIsShownAndLogged()
+        public void SwapOfResponsibleIsShownAndLogged()
         {
             Start();
             Answer(dialog =>
@@ -166,7 +166,7 @@ namespace Gocartlogger.Tests
         }
 
         [Fact]
-        public void J10_OpenLogFileSaysCantFindFileWhenTodayHasNoLog()
+        public void OpenLogFileSaysCantFindFileWhenTodayHasNoLog()
         {
             Answer(Serial, Serial, Cancel);
             form = new Form1();
@@ -179,7 +179,7 @@ namespace Gocartlogger.Tests
         }
 
         [Fact]
-        public void J11_ClosingTheDayLogsResetsTheCounterWritesThePdfAndStartsANewDay()
+        public void ClosingTheDayLogsResetsTheCounterWritesThePdfAndStartsANewDay()
         {
             Start();
             CreateUser("Ola", "Nordmann");
@@ -229,7 +229,7 @@ namespace Gocartlogger.Tests
         }
 
         [Fact]
-        public void J11_AbortAfterClosingTheDayEndsTheProgram()
+        public void AbortAfterClosingTheDayEndsTheProgram()
         {
             Start();
             Answer(Ok, dialog => Click(dialog, "btnExit"));
@@ -240,7 +240,7 @@ namespace Gocartlogger.Tests
         }
 
         [Fact]
-        public void J12_AboutIsShownAndClosed()
+        public void AboutIsShownAndClosed()
         {
             Start();
             Answer(dialog => Click(dialog, "btnClose"));
